@@ -3,6 +3,8 @@ using UnityEngine.Networking;
 
 public partial class Thing1 : NetworkBehaviour
 {
+    public Behaviour[] ctd;
+
     // Start is called before the first frame update
     void Start()
     {
