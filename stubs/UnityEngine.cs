@@ -9,11 +9,13 @@ public class GameObject : List<Behaviour>
 {
     public Transform transform = new();
     public bool activeSelf = true;
+
     public new void Add(Behaviour behaviour)
     {
         behaviour.gameObject = this;
         base.Add(behaviour);
     }
+
     public void SetActive(bool value) => activeSelf = value;
 }
 
