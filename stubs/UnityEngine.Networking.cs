@@ -1,4 +1,4 @@
-// Stand-in for UNet, Unity's networking.
+// Stand-in for UNet.
 namespace UnityEngine.Networking;
 
 public class NetworkBehaviour : MonoBehaviour { public bool isLocalPlayer; }

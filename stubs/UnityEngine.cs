@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what the scripts use.
+// Stand-in for Unity.
 global using Vector3 = System.Numerics.Vector3;
 
 namespace UnityEngine;
