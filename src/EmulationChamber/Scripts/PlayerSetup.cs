@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.Networking;
 
-public partial class Thing1 : NetworkBehaviour
+public partial class PlayerSetup : NetworkBehaviour
 {
     public Behaviour[] ctd;
 
