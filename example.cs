@@ -10,7 +10,7 @@ foreach (var local in new[] { false, true })
 {
     var player = new Player();
     var body = new Rigidbody();
-    var gameObject = new GameObject { body, player, new PlayerSetup { isLocalPlayer = local, ctd = [player] } };
+    var gameObject = new GameObject { body, player, new PlayerSetup { isLocalPlayer = local, componentsToDisable = [player] } };
     gameObject.transform.position = new Vector3(0, -11, 0);
     foreach (var name in new[] { "Start", "FixedUpdate" })
         foreach (var behaviour in gameObject.Where(b => b.enabled))

@@ -3,7 +3,7 @@ using UnityEngine.Networking;
 
 public partial class PlayerSetup : NetworkBehaviour
 {
-    public Behaviour[] ctd;
+    public Behaviour[] componentsToDisable;
 
     // Start is called before the first frame update
     void Start()
@@ -11,9 +11,9 @@ public partial class PlayerSetup : NetworkBehaviour
         //Triggers only if its not the player
         if (!isLocalPlayer)
         {
-            for (int i = 0; i < ctd.Length; i++)
+            for (int i = 0; i < componentsToDisable.Length; i++)
             {
-                ctd[i].enabled = false;
+                componentsToDisable[i].enabled = false;
             }
             
             return;
