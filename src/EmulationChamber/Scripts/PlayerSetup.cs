@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.Networking;
 
-public partial class PlayerSetup : NetworkBehaviour
+public class PlayerSetup : NetworkBehaviour
 {
     public Behaviour[] componentsToDisable;
 
